@@ -1,0 +1,39 @@
+#pragma warning disable IDE1006
+namespace QuaveTor
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    //_IFvEdgeResultEvents_EventProvider
+    internal sealed partial class _IFvEdgeResultEvents_EventProvider : _IFvEdgeResultEvents_Event, IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
+            Guid tmpGuid = new Guid(new byte[] {0xa3, 7, 0xee, 0x69, 0x51, 0xa0, 0xd5, 0x11, 0x8e, 0x38, 0, 2,
+                                 0x44, 4, 0x78, 0x7b});
+            // IID of the Events interface
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out cp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cp;
+            m_aEventSinkHelpers = new ArrayList();
+            return;
+        }
+
+        public _IFvEdgeResultEvents_EventProvider(Object RCWIn)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWIn;
+        }
+
+        // Dispose
+        public void Dispose ()
+        {
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
