@@ -6,7 +6,7 @@ namespace AxJalviZa {
     
     [System.Windows.Forms.AxHost.ClsidAttribute("{3ee641df-4518-416f-9154-144b8954c8b5}")]
     [System.ComponentModel.DesignTimeVisibleAttribute(true)]
-    public class AxZenlanoFileAccess : System.Windows.Forms.AxHost {
+    public class AxZenlanoFileAccess : Stubs.ActiveXHost {
         /// <summary>
         /// Stays null until AttachInterfaces succeeds, because a failed cast there is swallowed;
         /// every member checks it and throws InvalidActiveXStateException rather than calling into

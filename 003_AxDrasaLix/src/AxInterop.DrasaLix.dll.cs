@@ -1,7 +1,7 @@
 namespace AxDrasaLix
 {
 	[System.ComponentModel.DesignTimeVisible(true), System.Windows.Forms.AxHost.ClsidAttribute("{be64231e-3588-4f61-8c6f-bfe67e1450ec}")]
-	public class AxZenlanoImage : System.Windows.Forms.AxHost
+	public class AxZenlanoImage : Stubs.ActiveXHost
 	{
 		public AxZenlanoImage() : 
 				base("be64231e-3588-4f61-8c6f-bfe67e1450ec")

@@ -107,11 +107,13 @@ namespace QuaveTor
 	[ComSourceInterfaces("QuaveTor._IFvCircleEvents\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	[ComImport]
 	public class FvCircleClass : IFvCircle, FvCircle, _IFvCircleEvents_Event
 	{
 		[DispId(100)]
-		public virtual extern void GetDataIF(out int lpIF);
+		public virtual void GetDataIF(out int lpIF) => throw new System.NotSupportedException();
+		public double x { get; set; }
+		public double y { get; set; }
+		public double radius { get; set; }
 	}
 
 	[Guid("1559E9B8-24F2-459E-B207-ECF02CDC205A")]

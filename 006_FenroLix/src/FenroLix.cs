@@ -17,7 +17,7 @@ namespace FenroLix
         }
     }
 
-    internal sealed class _IZenlanoROIEvents_EventProvider : _IZenlanoROIEvents_Event, IDisposable
+    internal sealed partial class _IZenlanoROIEvents_EventProvider : _IZenlanoROIEvents_Event, IDisposable
     {
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;
@@ -55,7 +55,7 @@ namespace FenroLix
         }
     }
 
-    internal sealed class _IZenlanoRoiPropEvents_EventProvider : _IZenlanoRoiPropEvents_Event, IDisposable
+    internal sealed partial class _IZenlanoRoiPropEvents_EventProvider : _IZenlanoRoiPropEvents_Event, IDisposable
     {
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPoint m_ConnectionPoint;

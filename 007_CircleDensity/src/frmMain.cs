@@ -67,7 +67,7 @@ public partial class frmMain
 				{
 					ProjectData.SetProjectError(excep);
 					Exception ex = excep;
-					AxZenlanoVideo1.GetErrReport(ref lngErrInfo);
+					AxZenlanoVideo1.GetErrReport(out lngErrInfo);
                     Interaction.MsgBox("キャプチャボードのオープンに失敗しました｡ ErrCode = " + Convert.ToString(lngErrInfo) + "\r\n" + "画像ファイルのみの利用になります。", MsgBoxStyle.Exclamation, "エラー");
                     ProjectData.ClearProjectError();
 					return;
@@ -87,7 +87,7 @@ public partial class frmMain
 				{
 					ProjectData.SetProjectError(excep);
 					Exception ex = excep;
-					AxZenlanoVideo1.GetErrReport(ref lngErrInfo);
+					AxZenlanoVideo1.GetErrReport(out lngErrInfo);
                     Interaction.MsgBox("ビデオの取込に失敗しました｡ ErrCode = " + Convert.ToString(lngErrInfo) + "\r\n" + "画像ファイルのみの利用になります。", MsgBoxStyle.Exclamation, "エラー");
                     ProjectData.ClearProjectError();
 					return;
@@ -153,7 +153,7 @@ public partial class frmMain
 		{
 			ProjectData.SetProjectError(excep);
 			Exception ex = excep;
-			AxZenlanoVideo1.GetErrReport(ref lngErrInfo);
+			AxZenlanoVideo1.GetErrReport(out lngErrInfo);
 			Interaction.MsgBox("ビデオの取込に失敗しました｡ErrCode=" + Convert.ToString(lngErrInfo), MsgBoxStyle.Exclamation, "エラー");
             ProjectData.ClearProjectError();
 		}
@@ -189,19 +189,19 @@ public partial class frmMain
 			{
 				ProjectData.SetProjectError(excep);
 				Exception ex = excep;
-				AxZenlanoFileAccess1.GetErrReport(ref lngErrInfo);
+				AxZenlanoFileAccess1.GetErrReport(out lngErrInfo);
 				Interaction.MsgBox("読込みに失敗しました。(ErrCode=" + Convert.ToString(lngErrInfo) + ")", MsgBoxStyle.Exclamation, "読み込み失敗");
                 ProjectData.ClearProjectError();
 				return;
 			}
 			
 			//読み込んだ画像の確認
-			if (AxZenlanoImage1.BitPerPixel != 8 | AxZenlanoImage1.ImageType != DrasaLix.FVXIMAGE_IMAGE_TYPE.FVXIMAGE_IMAGE_TYPE_GRAY)
+			if (AxZenlanoImage1.BitPerPixel != 8 | AxZenlanoImage1.ImageType != DrasaLix.FVXIMAGE_IMAGE_TYPE.imageGray)
 			{
 				Interaction.MsgBox("8bitグレイの画像ではありません", MsgBoxStyle.OkOnly, "error");
 				
 				AxZenlanoImage1.BitPerPixel = 8;
-				AxZenlanoImage1.ImageType = DrasaLix.FVXIMAGE_IMAGE_TYPE.FVXIMAGE_IMAGE_TYPE_GRAY;
+				AxZenlanoImage1.ImageType = DrasaLix.FVXIMAGE_IMAGE_TYPE.imageGray;
 				AxZenlanoImage1.ImageWidth = 512;
 				AxZenlanoImage1.ImageHeight = 480;
 			}
@@ -238,7 +238,7 @@ public partial class frmMain
 			{
 				ProjectData.SetProjectError(excep);
 				Exception ex = excep;
-				AxZenlanoFileAccess1.GetErrReport(ref lngErrInfo);
+				AxZenlanoFileAccess1.GetErrReport(out lngErrInfo);
 				Interaction.MsgBox("保存に失敗しました。(ErrCode=" + Convert.ToString(lngErrInfo) + ")", MsgBoxStyle.Exclamation, "保存失敗");
                 ProjectData.ClearProjectError();
 			}
@@ -254,7 +254,7 @@ public partial class frmMain
 		AxZenlanoROI1.UseRectangle = false;
 		AxZenlanoROI1.UsePoint = false;
 		int Command = 0;
-		AxZenlanoROI1.MakeROIDialog(AxZenlanoImage1.GetOcx(), ref Command);
+		AxZenlanoROI1.MakeROIDialog(AxZenlanoImage1.GetOcx(), out Command);
 		if (Command == 1 & AxZenlanoROI1.CheckCircle == 1)
 		{
 			AxZenlanoROI1.GetCircle(m_TestCircle);
@@ -304,7 +304,7 @@ public partial class frmMain
 			TargetPoint.y = m_TestCircle.y + m_TestCircle.radius * Math.Sin((0 - i) * PI / 180);
 			if (TargetPoint.x >= 0.0d & TargetPoint.x < AxZenlanoImage1.ImageWidth & TargetPoint.y >= 0.0d & TargetPoint.y < AxZenlanoImage1.ImageHeight)
 			{
-				AxZenlanoImage1.GetPixel(TargetPoint, ref TargetPointValue);
+				AxZenlanoImage1.GetPixel(TargetPoint, out TargetPointValue);
 				CircleDensity.My.MyProject.Forms.frmGraph.SetData(i, Convert.ToByte(TargetPointValue));
 			}
 			else
