@@ -1,6 +1,9 @@
 // Stand-in for System.Windows.Forms.AxHost, which hosts nothing under Mono. The five wrappers derive
 // from it: at EndInit it creates the stand-in control registered under the wrapper's CLSID, then
-// joins it to the wrapper as AxHost does, through AttachInterfaces and CreateSink.
+// joins it to the wrapper as AxHost does, through AttachInterfaces. It does not call CreateSink:
+// there a wrapper makes an AxHost.ConnectionPointCookie, and under Mono such a cookie throws from its
+// constructor and again from its finalizer, which ends the process at the next collection; no
+// stand-in raises events for a sink to carry.
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -40,7 +43,6 @@ namespace Stubs
                 Visible = false; // like a control that is invisible at run time
             }
             AttachInterfaces();
-            CreateSink();
         }
 
         public object GetOcx() => ocx;
