@@ -41,13 +41,14 @@ public class StartTests
     }
 
     [Fact]
-    public void StartWithUnreadableConfiguration_ShowsErrCodeAndStopsEarly()
+    public void StartWithUnreadableConfiguration_ShowsErrCodeThenOffersImageFilesOnly()
     {
         using (Session session = Session.WithCapture(Path.Combine(Pictures.Folder(), "missing.conf")))
         {
             Assert.Equal("エラー: キャプチャボードのオープンに失敗しました｡ ErrCode = 1\r\n画像ファイルのみの利用になります。", Assert.Single(session.Messages));
             Assert.False(session.Control("btnGrab").Enabled);
-            Assert.Null(Session.Graph());
+            Assert.Equal(Red, session.Screen().GetPixel(337 - 92, 199).ToArgb());
+            Assert.True(Session.Plotted(Session.Graph(), 90, 0));
         }
     }
 

@@ -62,6 +62,7 @@ public partial class frmMain
 				try
 				{
 					AxZenlanoVideo1.OpenDevice();
+					m_blnVideoOpened = true;
 				}
 				catch (Exception excep)
 				{
@@ -70,7 +71,7 @@ public partial class frmMain
 					AxZenlanoVideo1.GetErrReport(out lngErrInfo);
                     Interaction.MsgBox("キャプチャボードのオープンに失敗しました｡ ErrCode = " + Convert.ToString(lngErrInfo) + "\r\n" + "画像ファイルのみの利用になります。", MsgBoxStyle.Exclamation, "エラー");
                     ProjectData.ClearProjectError();
-					return;
+					goto ShowViews;
 				}
 				
 				System.Threading.Thread.Sleep(350); // 連続のOpenから１画像とりこぼす、回避のウエイト
@@ -90,10 +91,8 @@ public partial class frmMain
 					AxZenlanoVideo1.GetErrReport(out lngErrInfo);
                     Interaction.MsgBox("ビデオの取込に失敗しました｡ ErrCode = " + Convert.ToString(lngErrInfo) + "\r\n" + "画像ファイルのみの利用になります。", MsgBoxStyle.Exclamation, "エラー");
                     ProjectData.ClearProjectError();
-					return;
+					goto ShowViews;
 				}
-				
-				m_blnVideoOpened = true;
 				
 				btnGrab.Enabled = true;
 			}
@@ -103,6 +102,7 @@ public partial class frmMain
 			ProjectData.EndApp();
 		}
 
+	ShowViews: // 取込めなくても、画像ファイルのみで使えるように表示する
         CircleDensity.My.MyProject.Forms.frmGraph.Show();
         
 		// 画像を、ビューに表示する、フォームのロードさせてから行う

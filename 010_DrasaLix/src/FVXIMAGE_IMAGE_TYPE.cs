@@ -3,7 +3,7 @@ namespace DrasaLix
     public enum FVXIMAGE_IMAGE_TYPE
     {
         imageGray = 0,
-        imageRGB = 2,
+        imageRGB = 1,
         imageRGB_1L = 2,
         imageXYZ = 4,
         imageYIQ = 8,
