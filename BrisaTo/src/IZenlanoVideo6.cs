@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace BrisaTo;
 
 [ComImport]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("AB739CDC-3E8C-49B8-895B-66CFAF89F6AA")]
 public interface IZenlanoVideo6 : IZenlanoVideo5
 {

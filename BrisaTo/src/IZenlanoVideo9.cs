@@ -3,7 +3,7 @@ namespace BrisaTo
     using System;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x1040), Guid("B3F67526-556A-4321-8A6A-1EC1623383EA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("B3F67526-556A-4321-8A6A-1EC1623383EA")]
     public interface IZenlanoVideo9 : IZenlanoVideo8
     {
         [DispId(1)]

@@ -8,7 +8,7 @@ namespace BrisaTo
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("14CE034B-A269-4937-B2F1-5FDAD383D42F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IZenlanoVideo8 : BrisaTo.IZenlanoVideo7
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]

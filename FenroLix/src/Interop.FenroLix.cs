@@ -5,7 +5,7 @@ namespace FenroLix
     
     [System.Runtime.InteropServices.GuidAttribute("D2B58BF9-330F-4D15-90C8-0E5FC2D7B545")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IZenlanoROI2 : IZenlanoROI
     {
         

@@ -3,8 +3,8 @@
 namespace PriveRex {
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("EF01689B-51BB-44A4-9685-34E2477731F5")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IZenlanoDisplayExEvents {

@@ -7,7 +7,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("7BF31477-0DDC-4188-8C4E-2D4AA66B90FE")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvLine {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -17,7 +17,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("458107A9-FE1E-4B98-A4D2-B0A46B74DE3F")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvLineGroup : System.Collections.IEnumerable {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -50,7 +50,7 @@ namespace QuaveTor {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -60,7 +60,7 @@ namespace QuaveTor {
     [ComImportAttribute()]
     [GuidAttribute("9DA571B4-09B8-440A-9F72-BF7110994278")]
     [DefaultMemberAttribute("Item2")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvLineGroup2 : IFvLineGroup {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -86,7 +86,7 @@ namespace QuaveTor {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -100,7 +100,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("D2FF3241-1A64-11D6-8E38-00024404787B")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvHoughResult {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -110,7 +110,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("A8DDA0FB-18C8-45BD-B6F0-79926342C2CA")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvHoughResultGroup : System.Collections.IEnumerable {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -143,7 +143,7 @@ namespace QuaveTor {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -153,7 +153,7 @@ namespace QuaveTor {
     [ComImportAttribute()]
     [GuidAttribute("DB985ABC-6763-4314-8C4F-544392A28598")]
     [DefaultMemberAttribute("Item2")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvHoughResultGroup2 : IFvHoughResultGroup {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -179,7 +179,7 @@ namespace QuaveTor {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -193,7 +193,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("4715D161-382E-4F3F-974D-F051D5CD92A0")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvPoint {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -203,7 +203,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("4C244F48-7B47-46C2-989A-BF8538F10141")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvPointGroup : System.Collections.IEnumerable {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -236,7 +236,7 @@ namespace QuaveTor {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -245,7 +245,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("7D05FBFA-37D4-4463-AAD1-E3B4FD4B0373")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvLineSegment {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -255,7 +255,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("9A80094D-3082-4580-B507-A6565C09464F")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvLineSegmentGroup : System.Collections.IEnumerable {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -288,7 +288,7 @@ namespace QuaveTor {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -298,7 +298,7 @@ namespace QuaveTor {
     [ComImportAttribute()]
     [GuidAttribute("DC057EB9-2688-4348-AE62-9753511FB7ED")]
     [DefaultMemberAttribute("Item2")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvLineSegmentGroup2 : IFvLineSegmentGroup {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -324,7 +324,7 @@ namespace QuaveTor {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -339,7 +339,7 @@ namespace QuaveTor {
     [ComImportAttribute()]
     [GuidAttribute("5418F7C0-337F-4DAE-A1F9-ABB827352F15")]
     [DefaultMemberAttribute("Item2")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvEllipseGroup2 : IFvEllipseGroup {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -365,7 +365,7 @@ namespace QuaveTor {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -379,7 +379,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("00BB7DCB-271E-4D1F-A116-50CC084F382E")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvPairEdgeResult {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -390,7 +390,7 @@ namespace QuaveTor {
     [ComImportAttribute()]
     [GuidAttribute("862DAEF7-40CE-4E8F-AF6B-33E9F104E75F")]
     [DefaultMemberAttribute("Item2")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvPairEdgeResultGroup : System.Collections.IEnumerable {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -408,7 +408,7 @@ namespace QuaveTor {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -417,7 +417,7 @@ namespace QuaveTor {
     
     [ComImportAttribute()]
     [GuidAttribute("9504A354-7545-11D5-8E38-00024404787B")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvMovement {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

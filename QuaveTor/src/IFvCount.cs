@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace QuaveTor
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("4270B163-A22E-46F6-880E-32646F5B9332")]
 	[ComImport]
 	public interface IFvCount

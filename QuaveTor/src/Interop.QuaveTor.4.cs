@@ -7,7 +7,7 @@ namespace QuaveTor
     
     [ComImportAttribute()]
     [GuidAttribute("DE20D9E1-97B4-11D5-8E38-00024404787B")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvBlobResult
     {
         
@@ -229,7 +229,7 @@ namespace QuaveTor
     [GuidAttribute("4F0F7DA0-21C9-4865-BD64-CFCD92225371")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute(typeof(_IFvRectangleGroupEvents))]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [DefaultMemberAttribute("Item3")]
     public class FvRectangleGroupClass : IFvRectangleGroup3, FvRectangleGroup, _IFvRectangleGroupEvents_Event, IFvRectangleGroup, IFvRectangleGroup2
     {
@@ -251,7 +251,7 @@ namespace QuaveTor
         public virtual extern void _GetData([In()] int Index, [In()] [MarshalAs(UnmanagedType.Interface)] IFvRectangle pIFvRectangle);
         
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -284,7 +284,7 @@ namespace QuaveTor
         
         extern void IFvRectangleGroup._GetData([In()] int Index, [In()] [MarshalAs(UnmanagedType.Interface)] IFvRectangle pIFvRectangle);
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -306,7 +306,7 @@ namespace QuaveTor
         
         extern void IFvRectangleGroup2._GetData([In()] int Index, [In()] [MarshalAs(UnmanagedType.Interface)] IFvRectangle pIFvRectangle);
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -320,7 +320,7 @@ namespace QuaveTor
     [GuidAttribute("9C0FD4FF-DD28-414E-9E51-E9E7C9788107")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute(typeof(_IFvSearchResultGroupEvents))]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [DefaultMemberAttribute("Item2")]
     public class FvSearchResultGroupClass : IFvSearchResultGroup2, FvSearchResultGroup, _IFvSearchResultGroupEvents_Event, IFvSearchResultGroup
     {
@@ -342,7 +342,7 @@ namespace QuaveTor
         public virtual extern void _GetData([In()] int Index, [In()] [MarshalAs(UnmanagedType.Interface)] FvSearchResult pIFvSearchResult);
         
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -368,7 +368,7 @@ namespace QuaveTor
         
         extern void IFvSearchResultGroup._GetData([In()] int Index, [In()] [MarshalAs(UnmanagedType.Interface)] FvSearchResult pIFvSearchResult);
         
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -379,7 +379,7 @@ namespace QuaveTor
     [GuidAttribute("52B38CE2-970F-11D5-8E38-00024404787B")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute(typeof(_IFvSearchResultEvents))]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class FvSearchResultClass : IFvSearchResult, FvSearchResult, _IFvSearchResultEvents_Event
     {
         
@@ -391,7 +391,7 @@ namespace QuaveTor
     [GuidAttribute("9504A352-7545-11D5-8E38-00024404787B")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute(typeof(_IFvSizeEvents))]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class FvSizeClass : IFvSize, FvSize, _IFvSizeEvents_Event
     {
         

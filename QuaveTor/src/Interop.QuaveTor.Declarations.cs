@@ -284,10 +284,10 @@ namespace QuaveTor
     [ComImport, Guid("9504A351-7545-11D5-8E38-00024404787B")]
     public interface FvSize : IFvSize, _IFvSizeEvents_Event { }
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvBlobResult2 : IFvBlobResult { }
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvBlobResultGroup : IEnumerable
     {
         [DispId(1)][return: MarshalAs(UnmanagedType.Struct)]
@@ -302,11 +302,11 @@ namespace QuaveTor
         void SetDataIF([In] int lDataIF);
         [DispId(6)]
         void _GetData([In] int Index, [In][MarshalAs(UnmanagedType.Interface)] IFvBlobResult pIFvBlobResult);
-        [DispId(-4), TypeLibFunc(1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
     }
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvBlobResultGroup2 : IFvBlobResultGroup
     {
         [DispId(1)][return: MarshalAs(UnmanagedType.Struct)]
@@ -321,13 +321,13 @@ namespace QuaveTor
         new void SetDataIF([In] int lDataIF);
         [DispId(6)]
         new void _GetData([In] int Index, [In][MarshalAs(UnmanagedType.Interface)] IFvBlobResult pIFvBlobResult);
-        [DispId(-4), TypeLibFunc(1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
         [DispId(8)][return: MarshalAs(UnmanagedType.Interface)]
         IFvBlobResult Item2([In] int Index);
     }
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IFvBlobResultGroup3 : IFvBlobResultGroup2
     {
         [DispId(1)][return: MarshalAs(UnmanagedType.Struct)]
@@ -342,7 +342,7 @@ namespace QuaveTor
         new void SetDataIF([In] int lDataIF);
         [DispId(6)]
         new void _GetData([In] int Index, [In][MarshalAs(UnmanagedType.Interface)] IFvBlobResult pIFvBlobResult);
-        [DispId(-4), TypeLibFunc(1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
         [DispId(8)][return: MarshalAs(UnmanagedType.Interface)]
         new IFvBlobResult Item2([In] int Index);

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace QuaveTor
 {
 	[DefaultMember("Item4")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("A5912E79-6D6B-40D5-A6AE-64645FDF4DA3")]
 	[ComImport]
 	public interface IFvBlobResultGroup4 : IFvBlobResultGroup3
@@ -33,7 +33,7 @@ namespace QuaveTor
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void _GetData([In] int Index, [MarshalAs(UnmanagedType.Interface)][In] IFvBlobResult pIFvBlobResult);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

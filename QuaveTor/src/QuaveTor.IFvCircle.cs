@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace QuaveTor
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("BFDD2691-C5C8-455A-95F1-AB1D8AB7EF94")]
 	[ComImport]
 	public interface IFvCircle

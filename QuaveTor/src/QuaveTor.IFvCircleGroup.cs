@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace QuaveTor
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("2634245B-AAA6-4C2D-B8A8-D60CEC039D65")]
 	[ComImport]
 	public interface IFvCircleGroup : IEnumerable
@@ -41,7 +41,7 @@ namespace QuaveTor
 
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 	}

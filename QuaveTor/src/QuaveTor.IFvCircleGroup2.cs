@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace QuaveTor
 {
 	[DefaultMember("Item2")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("86B088C5-D60D-40E2-8D00-BC32C30E0DB3")]
 	[ComImport]
 	public interface IFvCircleGroup2 : IFvCircleGroup, IEnumerable
@@ -34,7 +34,7 @@ namespace QuaveTor
 		new void _GetData([In] int Index, [In] [MarshalAs(UnmanagedType.Interface)] FvCircle pIFvCircle);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();

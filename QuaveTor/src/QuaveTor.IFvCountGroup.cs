@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace QuaveTor
 {
 	[Guid("562557A7-637F-4118-9DA7-390AF380F432")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
 	public interface IFvCountGroup : IEnumerable
 	{
@@ -40,7 +40,7 @@ namespace QuaveTor
 		void _GetData([In] int Index, [In] [MarshalAs(UnmanagedType.Interface)] FvCount pIFvCount);
 
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();

@@ -8,7 +8,7 @@ namespace QuaveTor
 {
 	[Guid("D480690F-6DBC-4391-AF99-6C66390EAAB9")]
 	[DefaultMember("Item2")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
 	public interface IFvCountGroup2 : IFvCountGroup, IEnumerable
 	{
@@ -35,7 +35,7 @@ namespace QuaveTor
 
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace QuaveTor
 {
 	[Guid("702FDDB2-503B-4004-B137-3B8274D191BF")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
 	public interface IFvEdgeResultGroup : IEnumerable
 	{
@@ -32,7 +32,7 @@ namespace QuaveTor
 		void _GetData([In] int Index, [In] [MarshalAs(UnmanagedType.Interface)] FvEdgeResult pIFvEdgeResult);
 
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new IEnumerator GetEnumerator();

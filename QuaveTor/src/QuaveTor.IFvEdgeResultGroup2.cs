@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace QuaveTor
 {
 	[DefaultMember("Item2")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("6B4D4FCF-17B8-463C-A028-AF24F1E791B8")]
 	[ComImport]
 	public interface IFvEdgeResultGroup2 : IFvEdgeResultGroup, IEnumerable
@@ -35,7 +35,7 @@ namespace QuaveTor
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 

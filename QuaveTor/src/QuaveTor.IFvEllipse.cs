@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace QuaveTor
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("9504A34D-7545-11D5-8E38-00024404787B")]
 	[ComImport]
 	public interface IFvEllipse

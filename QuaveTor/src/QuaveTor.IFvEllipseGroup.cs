@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace QuaveTor
 {
 	[Guid("7470BE37-FC68-4F2C-8098-38CE4CEBAA12")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
 	public interface IFvEllipseGroup : IEnumerable
 	{
@@ -40,7 +40,7 @@ namespace QuaveTor
 		void _GetData([In] int Index, [In] [MarshalAs(UnmanagedType.Interface)] FvEllipse pIFvEllipse);
 
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new IEnumerator GetEnumerator();

@@ -8,7 +8,7 @@ namespace QuaveTor {
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("69CF86C3-8BC3-48C2-A3DF-AF66730393CC")]
     [DefaultMember("Item2")]
     public interface IFvPointGroup2 : IFvPointGroup {
@@ -36,7 +36,7 @@ namespace QuaveTor {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         
@@ -48,7 +48,7 @@ namespace QuaveTor {
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("B6C1CA3E-26B4-450C-B048-B5698AD90A7D")]
     public interface IFvRectangle {
         
@@ -136,7 +136,7 @@ namespace QuaveTor {
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("D764A15B-518E-47E9-B1A7-4F83D6ED8827")]
     public interface IFvRectangle2 : IFvRectangle {
         
@@ -155,7 +155,7 @@ namespace QuaveTor {
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("E7E15572-651A-4021-B637-194F515B98E8")]
     public interface IFvRectangleGroup : System.Collections.IEnumerable {
         
@@ -189,14 +189,14 @@ namespace QuaveTor {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
     }
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("DE5DC6BD-9AFF-4297-8396-F8112595EF63")]
     public interface IFvRectangleGroup2 : IFvRectangleGroup {
         
@@ -230,7 +230,7 @@ namespace QuaveTor {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -242,7 +242,7 @@ namespace QuaveTor {
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("F7C1F4FC-D4CF-4E55-BD2F-06B570BD3D11")]
     [DefaultMember("Item3")]
     public interface IFvRectangleGroup3 : IFvRectangleGroup2 {
@@ -270,7 +270,7 @@ namespace QuaveTor {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -291,7 +291,7 @@ namespace QuaveTor {
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("52B38CE1-970F-11D5-8E38-00024404787B")]
     public interface IFvSearchResult {
         
@@ -302,7 +302,7 @@ namespace QuaveTor {
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("25DC9061-F51D-4BC0-88AB-E2990592E9F1")]
     public interface IFvSearchResultGroup : System.Collections.IEnumerable {
         
@@ -336,14 +336,14 @@ namespace QuaveTor {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
     }
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("431FE93A-A2FD-4138-A650-C5D086699076")]
     [DefaultMember("Item2")]
     public interface IFvSearchResultGroup2 : IFvSearchResultGroup {
@@ -371,7 +371,7 @@ namespace QuaveTor {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -383,7 +383,7 @@ namespace QuaveTor {
     
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("9504A351-7545-11D5-8E38-00024404787B")]
     public interface IFvSize {
         
