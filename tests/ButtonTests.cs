@@ -2,10 +2,10 @@ using System.Drawing;
 using System.IO;
 using Xunit;
 
-/// <summary>The main window's buttons: grab, load, save and set circle (shared/PLAN.md, jobs 3 to 6).</summary>
+/// <summary>The main window's buttons: grab, load, save and set circle.</summary>
 public class ButtonTests
 {
-    private static readonly int Red = Color.FromArgb(255, 0, 0).ToArgb();
+    private static readonly int Red = Color.Red.ToArgb();
 
     [Fact]
     public void Grab_ShowsAndGraphsAFreshPicture()

@@ -5,10 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
-/// <summary>The program's start, its graph, and its window (shared/PLAN.md, jobs 1, 2, 7 and 8).</summary>
+/// <summary>The program's start, its graph, and its window.</summary>
 public class StartTests
 {
-    private static readonly int Red = Color.FromArgb(255, 0, 0).ToArgb();
+    private static readonly int Red = Color.Red.ToArgb();
 
     [Fact]
     public void StartWithSampleCapture_GrabsAndShowsPictureCircleAndGraph()

@@ -32,10 +32,10 @@ public partial class frmMain
 	private void frmMain_Load(System.Object sender, System.EventArgs e)
 	{
 
-        frmLicence f;
+        frmLicence licenceDialog;
 
-        frmSelectVideoConfFile f2 = new frmSelectVideoConfFile();
-        f = new frmLicence();
+        frmSelectVideoConfFile videoConfFileDialog = new frmSelectVideoConfFile();
+        licenceDialog = new frmLicence();
 		
 		m_blnVideoOpened = false;
 		btnGrab.Enabled = false;
@@ -44,13 +44,13 @@ public partial class frmMain
 		
 		// ビデオ初期化-設定ファイル選択
 		int lngErrInfo = 0;
-		if (f.ShowDialog() == DialogResult.Yes)
+		if (licenceDialog.ShowDialog() == DialogResult.Yes)
 		{
 			// ファイルの選択
 			m_strVideoConfFilePath = "";
-			if (f2.ShowDialog() == DialogResult.OK)
+			if (videoConfFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				m_strVideoConfFilePath = f2.strVideoConfFilePath;
+				m_strVideoConfFilePath = videoConfFileDialog.strVideoConfFilePath;
 			}
 			
 			if (m_strVideoConfFilePath.Length != 0)
@@ -67,7 +67,6 @@ public partial class frmMain
 				catch (Exception excep)
 				{
 					ProjectData.SetProjectError(excep);
-					Exception ex = excep;
 					AxZenlanoVideo1.GetErrReport(out lngErrInfo);
                     Interaction.MsgBox("キャプチャボードのオープンに失敗しました｡ ErrCode = " + Convert.ToString(lngErrInfo) + "\r\n" + "画像ファイルのみの利用になります。", MsgBoxStyle.Exclamation, "エラー");
                     ProjectData.ClearProjectError();
@@ -87,7 +86,6 @@ public partial class frmMain
 				catch (Exception excep)
 				{
 					ProjectData.SetProjectError(excep);
-					Exception ex = excep;
 					AxZenlanoVideo1.GetErrReport(out lngErrInfo);
                     Interaction.MsgBox("ビデオの取込に失敗しました｡ ErrCode = " + Convert.ToString(lngErrInfo) + "\r\n" + "画像ファイルのみの利用になります。", MsgBoxStyle.Exclamation, "エラー");
                     ProjectData.ClearProjectError();
@@ -152,7 +150,6 @@ public partial class frmMain
 		catch (Exception excep)
 		{
 			ProjectData.SetProjectError(excep);
-			Exception ex = excep;
 			AxZenlanoVideo1.GetErrReport(out lngErrInfo);
 			Interaction.MsgBox("ビデオの取込に失敗しました｡ErrCode=" + Convert.ToString(lngErrInfo), MsgBoxStyle.Exclamation, "エラー");
             ProjectData.ClearProjectError();
@@ -188,7 +185,6 @@ public partial class frmMain
 			catch (Exception excep)
 			{
 				ProjectData.SetProjectError(excep);
-				Exception ex = excep;
 				AxZenlanoFileAccess1.GetErrReport(out lngErrInfo);
 				Interaction.MsgBox("読込みに失敗しました。(ErrCode=" + Convert.ToString(lngErrInfo) + ")", MsgBoxStyle.Exclamation, "読み込み失敗");
                 ProjectData.ClearProjectError();
@@ -237,7 +233,6 @@ public partial class frmMain
 			catch (Exception excep)
 			{
 				ProjectData.SetProjectError(excep);
-				Exception ex = excep;
 				AxZenlanoFileAccess1.GetErrReport(out lngErrInfo);
 				Interaction.MsgBox("保存に失敗しました。(ErrCode=" + Convert.ToString(lngErrInfo) + ")", MsgBoxStyle.Exclamation, "保存失敗");
                 ProjectData.ClearProjectError();
@@ -269,7 +264,7 @@ public partial class frmMain
 	{
 		QuaveTor.FvLineSegment TestLineSegment = new QuaveTor.FvLineSegmentClass();
 		
-		AxZenlanoDisplayEx1.PenColor = System.Drawing.Color.FromArgb(255, 0, 0);
+		AxZenlanoDisplayEx1.PenColor = System.Drawing.Color.Red;
 		// 円の描画
 		AxZenlanoDisplayEx1.DrawData(0, m_TestCircle);
 		// 中心線の描画
@@ -309,7 +304,7 @@ public partial class frmMain
 			}
 			else
 			{
-				CircleDensity.My.MyProject.Forms.frmGraph.SetData(i, Convert.ToByte(0));
+				CircleDensity.My.MyProject.Forms.frmGraph.SetData(i, 0);
 			}
 		}
 		CircleDensity.My.MyProject.Forms.frmGraph.Redraw();
