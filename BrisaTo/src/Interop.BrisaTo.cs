@@ -26,7 +26,7 @@ namespace BrisaTo
         0xF0
       });
       this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-      this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+      this.m_ConnectionPoint = pCP;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 

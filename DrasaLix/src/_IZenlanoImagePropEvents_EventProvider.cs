@@ -38,7 +38,7 @@ namespace DrasaLix
             // Get the connection point of the event source. We will use this connection point to
             // connect/disconnect the event sink to the event source.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -39,7 +39,7 @@ namespace FenroLix
             IConnectionPoint point = null;
             Guid guid = new Guid(new byte[] { 0x5d, 0x2c, 0xbd, 0x84, 9, 100, 0xe0, 0x49, 0x81, 0x7f, 0x5f, 0xb8, 0xa2, 170, 0x30, 0xfe });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
     }
@@ -77,7 +77,7 @@ namespace FenroLix
             IConnectionPoint point = null;
             Guid guid = new Guid(new byte[] { 0x9b, 0xbd, 0x6d, 0x1b, 0x2e, 0x89, 50, 0x48, 0xac, 110, 0x69, 12, 0x3a, 0xc5, 0xbf, 0x68 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
     }

@@ -19,7 +19,7 @@ namespace QuaveTor
                                  0x81, 150, 0x43, 0xd4});
             // IID of the Events interface
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out cp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cp;
+            m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new ArrayList();
             return;
         }

@@ -19,7 +19,7 @@ namespace QuaveTor
                                  2, 0xf5, 0x69, 220, 0x24});
             // IID of the Events interface
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out cp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cp;
+            m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new ArrayList();
             return;
         }

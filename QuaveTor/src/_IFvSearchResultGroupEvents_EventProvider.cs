@@ -19,7 +19,7 @@ namespace QuaveTor
                                  0xe3, 0xe8, 0x61, 0xc5, 0x7e});
             // IID of the Events interface
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out cp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cp;
+            m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new ArrayList();
             return;
         }
